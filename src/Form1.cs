@@ -2928,8 +2928,7 @@ namespace PCS
         {
             Text = "布局监截断安全检查(9)";
             
-            appPath = System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName;
-            appPath = appPath.Substring(0, appPath.LastIndexOf("\\"));
+            appPath = System.Windows.Forms.Application.StartupPath;
             System.Data.SqlClient.SqlCommand DataAdapter;
             var DataConnection = new System.Data.SqlClient.SqlConnection();
             string SqlString;
@@ -2958,7 +2957,7 @@ namespace PCS
                     System.Diagnostics.Process.Start(ProductDate);
                 }
             }
-            SqlString = "Server=192.168.0.112,1433;Initial Catalog=LineDb;User ID=DB_USER_PLACEHOLDER;Password=DB_PASSWORD_PLACEHOLDER";
+            SqlString = System.Configuration.ConfigurationManager.ConnectionStrings["LineDb"].ConnectionString;
             SqlQueryString =
                 "SELECT ID, WireFittings_Name, Agenda, Linkswire_Code, Wire_Name, Gradients, Points, Distant1, Distant2, Distant3, Distant4, Weather_Grade, Thickness, Iceweight_Ratio, Levelofsafety, Tensionloadofdisconnection, Post_BreakwireAP, B1, B2, B3, B4, B5, B6, B7, B8 FROM dbo.Linkswire_Name_list WITH (NOLOCK) WHERE (dbo.Linkswire_Name_list.Points <= 12) AND (dbo.Linkswire_Name_list.Gradients <= 19)";
             DataConnection.ConnectionString = SqlString;
@@ -3135,6 +3134,30 @@ namespace PCS
                 var textBox = (TextBox)sender;
                 textBox.SelectAll();
             }
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void TextBox1_TextChanged(object sender, System.EventArgs e)
+        {
+            windSpeed = (float)Conversion.Val(TextBox1.Text);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void TextBox2_TextChanged(object sender, System.EventArgs e)
+        {
+            straightPoleValue = (float)Conversion.Val(TextBox2.Text);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void TextBox3_TextChanged(object sender, System.EventArgs e)
+        {
+            tensionPoleValue = (float)Conversion.Val(TextBox3.Text);
+        }
+        
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void TextBox4_TextChanged(object sender, System.EventArgs e)
+        {
+            airGroundRatio = (float)Conversion.Val(TextBox4.Text);
         }
         
         //下载源代码函数
@@ -3344,7 +3367,7 @@ namespace PCS
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Label27_Click(object sender, System.EventArgs e)
         {
-            
+            System.Diagnostics.Process.Start("https://gitee.com/example-author/Powertranswhatsoftwre");
         }
     }
 }
