@@ -1,0 +1,30 @@
+-- Sample layouts for the start command: each path of the wizard finds one at the default inputs
+-- (wind 220, straight 220, tension 250, ratio 0.2). The last three: a wind speed bound that leaves
+-- the row out, NULL bounds (no bound), and Points above 12, which the SELECT leaves out.
+INSERT INTO dbo.Linkswire_Name_list (ID, WireFittings_Name, Agenda, Linkswire_Code, Wire_Name, Gradients, Points, Distant1, Distant2, Distant3, Distant4, Weather_Grade, Thickness, Iceweight_Ratio, Levelofsafety) VALUES
+(1, N'FJ-01', N'Gallery.aspx?id=1', N'L01', N'LGJ-240/30', 0, 12, 300, 900, 300, 300, N'example-author/grade-1', N'10', N'轻冰区', N'1'),
+(2, N'FJ-02', N'Gallery.aspx?id=2', N'L02', N'LGJ-240/30', 0, 12, 300, 900, 300, 300, N'example-author/grade-2', N'40', N'轻冰区', N'2'),
+(3, N'FJ-03', N'Gallery.aspx?id=3', N'L03', N'LGJ-240/30', 0, 12, 300, 900, 300, 300, N'example-author/grade-3', N'55', N'轻冰区', N'3'),
+(4, N'FJ-04', N'Gallery.aspx?id=4', N'L04', N'LGJ-240/30', 0, 12, 300, 900, 300, 300, N'example-author/grade-1', N'10', N'中冰区', N'1'),
+(5, N'FJ-05', N'Gallery.aspx?id=5', N'L05', N'LGJ-240/30', 0, 12, 300, 900, 300, 300, N'example-author/grade-2', N'40', N'中冰区', N'2'),
+(6, N'FJ-06', N'Gallery.aspx?id=6', N'L06', N'LGJ-240/30', 0, 12, 300, 900, 300, 300, N'example-author/grade-3', N'55', N'中冰区', N'3'),
+(7, N'FJ-07', N'Gallery.aspx?id=7', N'L07', N'LGJ-240/30', 0, 12, 300, 900, 300, 300, N'example-author/grade-1', N'10', N'重冰区', N'1'),
+(8, N'FJ-08', N'Gallery.aspx?id=8', N'L08', N'LGJ-240/30', 0, 12, 300, 900, 300, 300, N'example-author/grade-2', N'40', N'重冰区', N'2'),
+(9, N'FJ-09', N'Gallery.aspx?id=9', N'L09', N'LGJ-240/30', 0, 12, 300, 900, 300, 300, N'example-author/grade-3', N'55', N'重冰区', N'3'),
+(10, N'FJ-10', N'Gallery.aspx?id=10', N'L10', N'LGJ-300/40', 0, 12, 300, 900, 300, 300, N'example-author/grade-4', N'10', N'中冰区', N'4'),
+(11, N'FJ-11', N'Gallery.aspx?id=11', N'L11', N'LGJ-300/40', 0, 12, 300, 900, 300, 300, N'example-author/grade-4.5', N'10', N'中冰区', N'4.5'),
+(12, N'FJ-12', N'Gallery.aspx?id=12', N'L12', N'LGJ-300/40', 0, 12, 300, 900, 300, 300, N'example-author/grade-5', N'10', N'中冰区', N'5'),
+(13, N'FJ-13', N'Gallery.aspx?id=13', N'L13', N'LGJ-300/40', 0, 12, 300, 900, 300, 300, N'example-author/grade-5.5', N'10', N'中冰区', N'5.5'),
+(14, N'FJ-14', N'Gallery.aspx?id=14', N'L14', N'LGJ-300/40', 0, 12, 300, 900, 300, 300, N'example-author/grade-6', N'10', N'中冰区', N'6'),
+(15, N'FJ-15', N'Gallery.aspx?id=15', N'L15', N'LGJ-300/40', 0, 12, 300, 900, 300, 300, N'example-author/grade-6.5', N'10', N'中冰区', N'6.5'),
+(16, N'FJ-16', N'Gallery.aspx?id=16', N'L16', N'LGJ-300/40', 0, 12, 300, 900, 300, 300, N'example-author/grade-7', N'10', N'中冰区', N'7'),
+(17, N'FJ-17', N'Gallery.aspx?id=17', N'L17', N'LGJ-300/40', 0, 12, 300, 900, 300, 300, N'example-author/grade-8', N'10', N'中冰区', N'8'),
+(18, N'FJ-18', N'Gallery.aspx?id=18', N'L18', N'LGJ-300/40', 0, 12, 300, 900, 300, 300, N'example-author/grade-9', N'10', N'中冰区', N'9'),
+(19, N'FJ-19', N'Gallery.aspx?id=19', N'L19', N'LGJ-300/40', 0, 12, 300, 900, 300, 300, N'example-author/grade-10', N'10', N'中冰区', N'10'),
+(20, N'FJ-20', N'Gallery.aspx?id=20', N'L20', N'LGJ-300/40', 0, 12, 300, 900, 300, 300, N'example-author/grade-11', N'10', N'中冰区', N'11'),
+(21, N'FJ-21', N'Gallery.aspx?id=21', N'L21', N'LGJ-300/40', 0, 12, 300, 900, 300, 300, N'example-author/grade-12', N'10', N'中冰区', N'12'),
+(22, N'FJ-22', N'Gallery.aspx?id=22', N'L22', N'LGJ-300/40', 0, 12, 300, 900, 300, 300, N'example-author/grade-13', N'10', N'中冰区', N'13'),
+(23, N'FJ-23', N'Gallery.aspx?id=23', N'L23', N'LGJ-300/40', 0, 12, 300, 900, 300, 300, N'example-author/grade-14', N'10', N'中冰区', N'14'),
+(24, N'FJ-24', N'Gallery.aspx?id=24', N'L24', N'LGJ-400/35', 0, 12, 300, 900, 200, 300, N'example-author/grade-4', N'10', N'中冰区', N'4'),
+(25, N'FJ-25', N'Gallery.aspx?id=25', N'L25', N'LGJ-400/50', 0, 12, NULL, NULL, NULL, NULL, N'example-author/grade-13', N'10', N'中冰区', N'13'),
+(26, N'FJ-26', N'Gallery.aspx?id=26', N'L26', N'LGJ-500/45', 0, 15, 300, 900, 300, 300, N'example-author/grade-14', N'10', N'中冰区', N'14');
