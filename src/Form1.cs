@@ -2953,7 +2953,7 @@ namespace PCS
                         System.IO.Directory.CreateDirectory(ProductDate);
                     ProductDate = ProductDate + "\\PCS_Update.exe";
                     if(!System.IO.File.Exists(ProductDate))
-                        DownloadFile("http://update.example/download/PCS_Update.exe", appPath + "\\StartupFiles\\Tom&Terry.zx");
+                        DownloadFile("http://update.example/download/PCS_Update.exe", ProductDate);
                     System.Diagnostics.Process.Start(ProductDate);
                 }
             }
@@ -3335,7 +3335,7 @@ namespace PCS
                 System.IO.Directory.CreateDirectory(ProductDate);
             ProductDate = ProductDate + "\\PCS_Update.exe";
             if(!System.IO.File.Exists(ProductDate))
-                DownloadFile("http://update.example/download/PCS_Update.exe", appPath + "\\StartupFiles\\Tom&Terry.zx");
+                DownloadFile("http://update.example/download/PCS_Update.exe", ProductDate);
             System.Diagnostics.Process.Start(ProductDate);
         }
         
