@@ -3016,7 +3016,7 @@ namespace PCS
                 sumInRange = false;
                 windInRange = false;
                 tensionInRange = false;
-                if(recordText[i, 14] == safetyGrade | !(extraGrade == "") & recordText[i, 14] == safetyGrade)
+                if(recordText[i, 14] == safetyGrade | !(extraGrade == "") & recordText[i, 14] == extraGrade)
                 {
                     if(Conversions.ToDouble(safetyGrade) == 1 | Conversions.ToDouble(safetyGrade) == 2 | Conversions.ToDouble(safetyGrade) == 3 && recordText[i, 13] != ComboBox2.Text)
                         continue;
