@@ -249,12 +249,12 @@ namespace LineDbServer
             }
         }
 
-        // The column's declared type: int as INTN, float/real/numeric as FLTN, the rest as NVARCHAR.
+        // The column's declared type: int as INTN, float (SQLite's real) as FLTN, the rest as NVARCHAR.
         private static char Kind(string declared)
         {
             declared = declared.ToUpperInvariant();
             if (declared.Contains("INT")) return 'i';
-            if (declared.Contains("FLOAT") || declared.Contains("REAL") || declared.Contains("NUMERIC") || declared.Contains("DOUBLE") || declared.Contains("DECIMAL")) return 'f';
+            if (declared.Contains("FLOAT") || declared.Contains("REAL")) return 'f';
             return 's';
         }
 
