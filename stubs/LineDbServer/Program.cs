@@ -4,7 +4,6 @@
 // PCS and its data use (dbo. prefixes, WITH (NOLOCK), N'' literals) into SQLite's.
 // Usage: LineDbServer [--port N] file.sql ...   (port 1433 by default; the files are run in order)
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;

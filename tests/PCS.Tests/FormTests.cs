@@ -44,6 +44,11 @@ namespace PCS.Tests
             return (T)typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
         }
 
+        private T Control<T>(string name)
+        {
+            return (T)typeof(Form1).GetProperty(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
         private string Listed()
         {
             return string.Join(",", form.ListBox2.Items.Cast<string>().Select(item => item.Split('-')[0]));
@@ -106,8 +111,8 @@ namespace PCS.Tests
         [InlineData("Button4", "CheckBox2", 3, 2)]
         public void NextGoesByTheCheckBox(string button, string checkBox, int checkedPage, int uncheckedPage)
         {
-            var box = (CheckBox)typeof(Form1).GetProperty(checkBox, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-            var next = typeof(Form1).GetProperty(button, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            var box = Control<CheckBox>(checkBox);
+            var next = Control<Button>(button);
             Click(next);
             Assert.Equal(uncheckedPage, form.TabControl1.SelectedIndex);
             box.Checked = true;
@@ -191,7 +196,7 @@ namespace PCS.Tests
         {
             Click(form.Button6);
             Assert.Equal("A", Listed());
-            ((TextBox)typeof(Form1).GetProperty(box, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Text = text;
+            Control<TextBox>(box).Text = text;
             Click(form.Button6);
             Assert.Equal(expected, Listed());
         }
