@@ -12,6 +12,7 @@ esac
 missing=""
 command -v mono >/dev/null || missing="mono-complete"
 command -v xvfb-run >/dev/null || missing="$missing xvfb xauth"
+[ -n "$(fc-list :lang=zh 2>/dev/null)" ] || missing="$missing fonts-wqy-microhei"
 if [ -n "$missing" ]; then
   apt-get update -qq
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $missing >/dev/null
