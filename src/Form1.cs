@@ -276,7 +276,7 @@ namespace PCS
             Load += new System.EventHandler(this.Form1_Load);
             this.recordText = new string[1001, 26];
             this.recordValue = new float[1001, 26];
-            this.matchedIds = new float[21];
+            this.matchedIds = new float[1001];
             
             //This call is required by the Windows Form Designer.
             InitializeComponent();
@@ -2892,6 +2892,7 @@ namespace PCS
                 }
                 FileStream.Close();
                 Stream.Close();
+                Response.Close();
                 functionReturnValue = true;
             }
             catch(Exception)
@@ -2915,6 +2916,8 @@ namespace PCS
                 System.IO.StreamReader Reader =
                     new System.IO.StreamReader(Response.GetResponseStream(), System.Text.Encoding.GetEncoding("UTF-8"));
                 var Html = Reader.ReadToEnd();
+                Reader.Close();
+                Response.Close();
                 returnFunction = Html;
             }
             catch(Exception)
@@ -2940,6 +2943,7 @@ namespace PCS
                     "网络连接发生问题，节省您宝贵的时间，您可以关闭已安装的程序！" + "\r\n" + "Microsoft.com、Baidu.com、Alibaba.com都在全球提供服务，如果下载文件慢请选择再重新连接一次，谢谢！",
                     MsgBoxStyle.OkOnly);
                 Close();
+                return;
             }
             ToolStripStatusLabel1.Text = "软件更新时间：" + ProductVersion;
             string ProductDate;
@@ -2990,6 +2994,8 @@ namespace PCS
                 }
                 lastRecordIndex++;
             }
+            Reader.Close();
+            DataConnection.Close();
             lastRecordIndex = lastRecordIndex - 1;
             windSpeed = Conversions.ToSingle(TextBox1.Text);
             straightPoleValue = Conversions.ToSingle(TextBox2.Text);
@@ -3040,13 +3046,13 @@ namespace PCS
                     }
                     if(ratioInRange & sumInRange & windInRange & tensionInRange)
                     {
-                        if(safetyGrade != lastGrade)
+                        if(recordText[i, 0] != lastGrade)
                         {
                             ListBox2.Items.Add(recordText[i, 1] + "-Ⅱ型防冰结构" + recordText[i, 4]);
                             matchedIds[matchCount] = Conversions.ToInteger(recordText[i, 0]); //将相匹配数据存入一维数组中
                             matchCount++;
                         }
-                        lastGrade = safetyGrade;
+                        lastGrade = recordText[i, 0];
                     }
                 }
             }
@@ -3110,7 +3116,7 @@ namespace PCS
             {
                 return;
             }
-            if(Strings.InStr("69xIY+-.%SsT2", e.KeyChar.ToString(), Microsoft.VisualBasic.CompareMethod.Binary) != 0 |
+            if(Strings.InStr("0123456789xIY+-.%SsT", e.KeyChar.ToString(), Microsoft.VisualBasic.CompareMethod.Binary) != 0 |
                e.KeyChar == '\b')
             {
                 e.Handled = false;
@@ -3343,8 +3349,7 @@ namespace PCS
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void IntroMenuItem_Click(object sender, System.EventArgs e)
         {
-            System.Diagnostics.Process.Start(
-                "E:\\Documents and Settings\\Administrator\\My Documents\\架空线计算机设计技术及其软件\\实例工程\\v0.5分离\\布局监截断安全检查(9)\\重冰区输电线路破冰方法-中央电视台.flv");
+            System.Diagnostics.Process.Start(appPath + "\\重冰区输电线路破冰方法-中央电视台.flv");
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -17,8 +17,6 @@ namespace PCS.Tests
 
         public FormTests()
         {
-            // Form1_Load leaves its update check's response open; each test's form opens one more.
-            System.Net.ServicePointManager.DefaultConnectionLimit = 1000;
             form.Show();
         }
 
@@ -39,9 +37,9 @@ namespace PCS.Tests
             Raise(control, "OnClick", EventArgs.Empty);
         }
 
-        private T Field<T>(string name)
+        private T Field<T>(string name, Form1 of = null)
         {
-            return (T)typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            return (T)typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(of ?? form);
         }
 
         private T Control<T>(string name)
@@ -71,6 +69,37 @@ namespace PCS.Tests
                 Enumerable.Range(0, 12).Select(i => Field<string[,]>("recordText")[i, 0]));
             Assert.Equal("中冰区", form.ComboBox2.Text);
             Assert.Equal("10", form.ComboBox3.Text);
+        }
+
+        [Fact]
+        public void StartWithoutTheUpdateSiteSaysSoAndGoesNoFurther()
+        {
+            int shown = 0;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (var dialog in Application.OpenForms.Cast<Form>().Where(open => open.Modal).ToList())
+                {
+                    shown++;
+                    dialog.Close();
+                }
+            };
+            var proxy = System.Net.WebRequest.DefaultWebProxy;
+            System.Net.WebRequest.DefaultWebProxy = new System.Net.WebProxy("http://127.0.0.1:1");
+            var offline = new Form1();
+            timer.Start();
+            try
+            {
+                offline.Show();
+            }
+            finally
+            {
+                timer.Stop();
+                System.Net.WebRequest.DefaultWebProxy = proxy;
+            }
+            Assert.Equal(1, shown);
+            Assert.Equal(0, Field<int>("lastRecordIndex", offline));
+            offline.Dispose();
         }
 
         [Fact]
@@ -173,7 +202,7 @@ namespace PCS.Tests
         [InlineData(2, false, "E11")]
         [InlineData(3, false, "H13")]
         [InlineData(4, false, "H14")]
-        public void SafetyListsTheFirstLayoutOfTheClassGrades(int classIndex, bool coldZone, string expected)
+        public void SafetyListsTheLayoutsOfTheClassGrades(int classIndex, bool coldZone, string expected)
         {
             form.CheckBox3.Checked = true;
             form.ComboBox1.SelectedIndex = classIndex;
@@ -195,7 +224,7 @@ namespace PCS.Tests
         public void AnEditMovesTheParameterOutOfTheRanges(string box, string text, string expected)
         {
             Click(form.Button6);
-            Assert.Equal("A", Listed());
+            Assert.Equal("A,B", Listed());
             Control<TextBox>(box).Text = text;
             Click(form.Button6);
             Assert.Equal(expected, Listed());
@@ -208,18 +237,20 @@ namespace PCS.Tests
             Assert.Equal(0, form.ListBox2.SelectedIndex);
             Assert.Equal(new[] { "A", "Gallery.aspx?id=6", "L6", "W6", "0.5", "230", "800", "author/a" },
                 new[] { form.TextBox5, form.TextBox6, form.TextBox7, form.TextBox8, form.TextBox9, form.TextBox10, form.TextBox11, form.TextBox12 }.Select(box => box.Text));
+            form.ListBox2.SelectedIndex = 1;
+            Assert.Equal("B", form.TextBox5.Text);
         }
 
         [Fact]
         public void KeyPressLetsInOnlyTheListedCharactersAndBackspace()
         {
-            foreach (char key in "69xIY+-.%SsT2\b")
+            foreach (char key in "0123456789xIY+-.%SsT\b")
             {
                 var e = new KeyPressEventArgs(key);
                 Raise(form.TextBox1, "OnKeyPress", e);
                 Assert.False(e.Handled);
             }
-            foreach (char key in "0135a")
+            foreach (char key in "a,")
             {
                 var e = new KeyPressEventArgs(key);
                 Raise(form.TextBox1, "OnKeyPress", e);

@@ -1,5 +1,5 @@
 -- The tests' own layouts. Ice: grade 1 in each zone (轻, 中, 重 in that order), grades 2 and 3 in 中冰区.
--- A: tight ranges around the default inputs; B: the same grade with NULL bounds, listed where A drops out.
+-- A: tight ranges around the default inputs; B: the same grade with NULL bounds, listed after A and alone where A drops out.
 -- G13 (Points above 12) and G14 (Gradients above 19) stand before H13 and H14 and are left out by the WHERE.
 -- No layout of grade 7 or 8: classes 5 and 25 find only their second grade (E12, E11).
 INSERT INTO dbo.Linkswire_Name_list (ID, WireFittings_Name, Agenda, Linkswire_Code, Wire_Name, Gradients, Points, Distant1, Distant2, Distant3, Distant4, Weather_Grade, Iceweight_Ratio, Levelofsafety) VALUES
