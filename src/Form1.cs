@@ -361,7 +361,7 @@ namespace PCS
             TabPage1 = new System.Windows.Forms.TabPage();
             Button3 = new System.Windows.Forms.Button();
             Button2 = new System.Windows.Forms.Button();
-            this.SetImageList1(new System.Windows.Forms.ImageList(this.components));
+            ImageList1 = new System.Windows.Forms.ImageList(this.components);
             TabPage2 = new System.Windows.Forms.TabPage();
             Label28 = new System.Windows.Forms.Label();
             Button4 = new System.Windows.Forms.Button();
@@ -393,7 +393,7 @@ namespace PCS
             TextBox14 = new System.Windows.Forms.TextBox();
             TextBox13 = new System.Windows.Forms.TextBox();
             Panel3 = new System.Windows.Forms.Panel();
-            this.SetToolTip1(new System.Windows.Forms.ToolTip(this.components));
+            ToolTip1 = new System.Windows.Forms.ToolTip(this.components);
             StatusStrip1.SuspendLayout();
             GroupBox1.SuspendLayout();
             GroupBox2.SuspendLayout();
@@ -479,7 +479,7 @@ namespace PCS
             this.CheckBox2.Size = new System.Drawing.Size(132, 16);
             this.CheckBox2.TabIndex = 5;
             this.CheckBox2.Text = "人工指定断线荷载";
-            this.GetToolTip1().SetToolTip(this.CheckBox2, "解决您人为指定断线荷载计算的问题");
+            this.ToolTip1.SetToolTip(this.CheckBox2, "解决您人为指定断线荷载计算的问题");
             this.CheckBox2.UseVisualStyleBackColor = true;
             //
             //Label5
@@ -934,7 +934,7 @@ namespace PCS
             this.Button2.FlatAppearance.MouseOverBackColor = System.Drawing.SystemColors.ButtonFace;
             this.Button2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.Button2.ImageKey = "菜单开关";
-            this.Button2.ImageList = this.GetImageList1();
+            this.Button2.ImageList = this.ImageList1;
             this.Button2.Location = new System.Drawing.Point(293, 76);
             this.Button2.Name = "Button2";
             this.Button2.Size = new System.Drawing.Size(84, 69);
@@ -943,10 +943,10 @@ namespace PCS
             //
             //ImageList1
             //
-            this.GetImageList1().ImageStream = (System.Windows.Forms.ImageListStreamer)(resources.GetObject("Button2.ImageList.ImageStream"));
-            this.GetImageList1().TransparentColor = System.Drawing.Color.Transparent;
-            this.GetImageList1().Images.SetKeyName(0, "菜单开关");
-            this.GetImageList1().Images.SetKeyName(1, "菜单开关2");
+            this.ImageList1.ImageStream = (System.Windows.Forms.ImageListStreamer)(resources.GetObject("Button2.ImageList.ImageStream"));
+            this.ImageList1.TransparentColor = System.Drawing.Color.Transparent;
+            this.ImageList1.Images.SetKeyName(0, "菜单开关");
+            this.ImageList1.Images.SetKeyName(1, "菜单开关2");
             //
             //TabPage2
             //
@@ -2150,16 +2150,18 @@ namespace PCS
             }
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal virtual System.Windows.Forms.ImageList GetImageList1()
+        internal virtual System.Windows.Forms.ImageList ImageList1
         {
-            return this._ImageList1;
-        }
-        
-        [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
-        internal virtual void SetImageList1(System.Windows.Forms.ImageList WithEventsValue)
-        {
-            this._ImageList1 = WithEventsValue;
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                return this._ImageList1;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
+            set
+            {
+                this._ImageList1 = value;
+            }
         }
         
         internal virtual System.Windows.Forms.Button Button2
@@ -2768,16 +2770,18 @@ namespace PCS
             }
         }
         
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal virtual System.Windows.Forms.ToolTip GetToolTip1()
+        internal virtual System.Windows.Forms.ToolTip ToolTip1
         {
-            return this._ToolTip1;
-        }
-        
-        [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
-        internal virtual void SetToolTip1(System.Windows.Forms.ToolTip WithEventsValue)
-        {
-            this._ToolTip1 = WithEventsValue;
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                return this._ToolTip1;
+            }
+            [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
+            set
+            {
+                this._ToolTip1 = value;
+            }
         }
         
         internal virtual System.Windows.Forms.Label Label27

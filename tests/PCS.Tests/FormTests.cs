@@ -125,8 +125,8 @@ namespace PCS.Tests
         public void CheckBox1SwapsTheImageAndHidesTheIceZones()
         {
             form.TabControl1.SelectedIndex = 2;
-            Assert.True(form.GetImageList1().Images.ContainsKey("菜单开关"));
-            Assert.True(form.GetImageList1().Images.ContainsKey("菜单开关2"));
+            Assert.True(form.ImageList1.Images.ContainsKey("菜单开关"));
+            Assert.True(form.ImageList1.Images.ContainsKey("菜单开关2"));
             form.CheckBox1.Checked = true;
             Assert.Equal("菜单开关2", form.Button2.ImageKey);
             Assert.False(form.ComboBox2.Visible);
