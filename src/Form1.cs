@@ -2936,7 +2936,7 @@ namespace PCS
             Text = "布局监截断安全检查(9)";
             
             appPath = System.Windows.Forms.Application.StartupPath;
-            System.Data.SqlClient.SqlCommand DataAdapter;
+            System.Data.SqlClient.SqlCommand DataCommand;
             var DataConnection = new System.Data.SqlClient.SqlConnection();
             string SqlString;
             string SqlQueryString;
@@ -2950,19 +2950,19 @@ namespace PCS
                 return;
             }
             ToolStripStatusLabel1.Text = "软件更新时间：" + ProductVersion;
-            string ProductDate;
-            ProductDate = appPath + "\\StartupFiles";
+            string UpdaterPath;
+            UpdaterPath = appPath + "\\StartupFiles";
             if(ProductVersion != PrdtVer)
             {
                 if(Interaction.MsgBox("本软件已有新的版本，您确定现在服务器上下载旧版本软件并执行升级吗?",
                     MsgBoxStyle.YesNo) == MsgBoxResult.Yes)
                 {
-                    if(!System.IO.Directory.Exists(ProductDate))
-                        System.IO.Directory.CreateDirectory(ProductDate);
-                    ProductDate = ProductDate + "\\PCS_Update.exe";
-                    if(!System.IO.File.Exists(ProductDate))
-                        DownloadFile("http://update.example/download/PCS_Update.exe", ProductDate);
-                    System.Diagnostics.Process.Start(ProductDate);
+                    if(!System.IO.Directory.Exists(UpdaterPath))
+                        System.IO.Directory.CreateDirectory(UpdaterPath);
+                    UpdaterPath = UpdaterPath + "\\PCS_Update.exe";
+                    if(!System.IO.File.Exists(UpdaterPath))
+                        DownloadFile("http://update.example/download/PCS_Update.exe", UpdaterPath);
+                    System.Diagnostics.Process.Start(UpdaterPath);
                 }
             }
             SqlString = System.Configuration.ConfigurationManager.ConnectionStrings["LineDb"].ConnectionString;
@@ -2970,8 +2970,8 @@ namespace PCS
                 "SELECT ID, WireFittings_Name, Agenda, Linkswire_Code, Wire_Name, Gradients, Points, Distant1, Distant2, Distant3, Distant4, Weather_Grade, Thickness, Iceweight_Ratio, Levelofsafety, Tensionloadofdisconnection, Post_BreakwireAP, B1, B2, B3, B4, B5, B6, B7, B8 FROM dbo.Linkswire_Name_list WITH (NOLOCK) WHERE (dbo.Linkswire_Name_list.Points <= 12) AND (dbo.Linkswire_Name_list.Gradients <= 19)";
             DataConnection.ConnectionString = SqlString;
             DataConnection.Open();
-            DataAdapter = new System.Data.SqlClient.SqlCommand(SqlQueryString, DataConnection);
-            var Reader = DataAdapter.ExecuteReader();
+            DataCommand = new System.Data.SqlClient.SqlCommand(SqlQueryString, DataConnection);
+            var Reader = DataCommand.ExecuteReader();
             while(Reader.Read())
             {
                 for(var i = 0; i <= Reader.FieldCount - 1; i++)
@@ -3016,7 +3016,7 @@ namespace PCS
             int i = default;
             int matchCount = default;
             float Sum;
-            string lastGrade = default;
+            string lastId = default;
             ListBox2.Items.Clear();
             var loopTo = lastRecordIndex;
             for(i = 0; i <= loopTo; i++)
@@ -3050,13 +3050,13 @@ namespace PCS
                     }
                     if(ratioInRange & sumInRange & windInRange & tensionInRange)
                     {
-                        if(recordText[i, 0] != lastGrade)
+                        if(recordText[i, 0] != lastId)
                         {
                             ListBox2.Items.Add(recordText[i, 1] + "-Ⅱ型防冰结构" + recordText[i, 4]);
                             matchedIds[matchCount] = Conversions.ToInteger(recordText[i, 0]); //将相匹配数据存入一维数组中
                             matchCount++;
                         }
-                        lastGrade = recordText[i, 0];
+                        lastId = recordText[i, 0];
                     }
                 }
             }
@@ -3339,14 +3339,14 @@ namespace PCS
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void UpdateMenuItem_Click(object sender, System.EventArgs e)
         {
-            string ProductDate;
-            ProductDate = appPath + "\\StartupFiles";
-            if(!System.IO.Directory.Exists(ProductDate))
-                System.IO.Directory.CreateDirectory(ProductDate);
-            ProductDate = ProductDate + "\\PCS_Update.exe";
-            if(!System.IO.File.Exists(ProductDate))
-                DownloadFile("http://update.example/download/PCS_Update.exe", ProductDate);
-            System.Diagnostics.Process.Start(ProductDate);
+            string UpdaterPath;
+            UpdaterPath = appPath + "\\StartupFiles";
+            if(!System.IO.Directory.Exists(UpdaterPath))
+                System.IO.Directory.CreateDirectory(UpdaterPath);
+            UpdaterPath = UpdaterPath + "\\PCS_Update.exe";
+            if(!System.IO.File.Exists(UpdaterPath))
+                DownloadFile("http://update.example/download/PCS_Update.exe", UpdaterPath);
+            System.Diagnostics.Process.Start(UpdaterPath);
         }
         
         //打开程序介绍
