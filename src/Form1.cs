@@ -2881,15 +2881,12 @@ namespace PCS
                 var Response = (HttpWebResponse)Request.GetResponse();
                 int BytesRead;
                 System.IO.Stream Stream, FileStream;
-                var ContentLength = Response.ContentLength;
                 Stream= Response.GetResponseStream();
                 FileStream = new System.IO.FileStream(Filename, System.IO.FileMode.Create);
-                long BytesDownloaded = 0;
                 Buffer = new byte[1024 + 1];
                BytesRead = Stream.Read(Buffer, 0, Buffer.Length);
                 while(BytesRead > 0)
                 {
-                    BytesDownloaded=  BytesRead + BytesDownloaded;
                     Application.DoEvents();
                     FileStream.Write(Buffer, 0, BytesRead);
                     BytesRead = Stream.Read(Buffer, 0, Buffer.Length);
@@ -3018,8 +3015,7 @@ namespace PCS
             float Sum;
             string lastId = default;
             ListBox2.Items.Clear();
-            var loopTo = lastRecordIndex;
-            for(i = 0; i <= loopTo; i++)
+            for(i = 0; i <= lastRecordIndex; i++)
             {
                 bool ratioInRange, sumInRange, windInRange, tensionInRange;
                 ratioInRange = false;
@@ -3089,8 +3085,7 @@ namespace PCS
             int i, Index = ListBox2.SelectedIndex;
             if(Index < 0)
                 return;
-            var loopTo = lastRecordIndex;
-            for(i = 0; i <= loopTo; i++)
+            for(i = 0; i <= lastRecordIndex; i++)
             {
                 if(Conversions.ToDouble(recordText[i, 0]) == matchedIds[Index])
                 {
@@ -3207,15 +3202,15 @@ namespace PCS
         private void Button5_Click(object sender, System.EventArgs e)
         {
             iceThickness = Conversions.ToSingle(ComboBox3.Text);
-            if(iceThickness < (float)40)
+            if(iceThickness < 40)
             {
                 safetyGrade = (1).ToString();
             }
-            else if(iceThickness < (float)55)
+            else if(iceThickness < 55)
             {
                 safetyGrade = (2).ToString();
             }
-            else if(iceThickness < (float)125)
+            else if(iceThickness < 125)
             {
                 safetyGrade = (3).ToString();
             }
@@ -3232,7 +3227,7 @@ namespace PCS
             }
             if(Conversions.ToInteger(ComboBox1.Text) == 1)
             {
-                if(airGroundRatio < (float)20)
+                if(airGroundRatio < 20)
                 {
                     safetyGrade = (4).ToString();
                     if(CheckBox4.Checked == true)
@@ -3240,7 +3235,7 @@ namespace PCS
                         safetyGrade = (4.5).ToString();
                     }
                 }
-                else if(airGroundRatio < (float)150)
+                else if(airGroundRatio < 150)
                 {
                     safetyGrade = (5).ToString();
                     if(CheckBox4.Checked == true)
@@ -3248,7 +3243,7 @@ namespace PCS
                         safetyGrade = (5.5).ToString();
                     }
                 }
-                else if(airGroundRatio < (float)200)
+                else if(airGroundRatio < 200)
                 {
                     safetyGrade = (6).ToString();
                     if(CheckBox4.Checked == true)
@@ -3256,11 +3251,11 @@ namespace PCS
                         safetyGrade = (6.5).ToString();
                     }
                 }
-                else if(airGroundRatio < (float)1500)
+                else if(airGroundRatio < 1500)
                 {
                     safetyGrade = (9).ToString();
                 }
-                else if(airGroundRatio < (float)60000)
+                else if(airGroundRatio < 60000)
                 {
                     safetyGrade = (10).ToString();
                 }
